@@ -21,8 +21,18 @@ namespace LostDraft
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				// This is a blocking call on the UI thread, so the wait cursor stays until the
-				// service replies.
-				LostDraft.com.solmevik.www.notice[] notices = this.noticeWsManagerService1.query(this.TxtBox_DraftNo.Text, "YOUR_SERVICE_PASSWORD");
+				// service replies or the request fails.
+				LostDraft.com.solmevik.www.notice[] notices;
+				try
+				{
+					notices = this.noticeWsManagerService1.query(this.TxtBox_DraftNo.Text, "YOUR_SERVICE_PASSWORD");
+				}
+				catch (System.Net.WebException ex)
+				{
+					this._Status.Text = "查询失败：" + ex.Message;
+					Cursor.Current = Cursors.Default;
+					return;
+				}
 				this.dataGridView1.DataSource = notices;
 				// Read after binding, so a null result counts as 0 rows. With AllowUserToAddRows
 				// off, this equals the number of notices.

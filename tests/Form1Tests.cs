@@ -90,6 +90,23 @@ namespace LostDraft.Tests
 		}
 
 		[Fact]
+		public void SearchWhileTheServiceIsUnreachableReportsTheFailure()
+		{
+			System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+			System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+			try
+			{
+				this.Search("84756");
+			}
+			finally
+			{
+				System.Net.WebRequest.DefaultWebProxy = proxy;
+			}
+			Assert.StartsWith("查询失败：", this.Status);
+			Assert.Same(Cursors.Default, Cursor.Current);
+		}
+
+		[Fact]
 		public void ShortDraftNumberShowsAMessageAndSendsNoQuery()
 		{
 			string caption = null;
