@@ -13,7 +13,7 @@ namespace LostDraft
 		private void c1Cmd_Search_Click(object sender, C1.Win.C1Command.ClickEventArgs e)
 		{
 			// This counts characters, not digits. "1234" passes and "123" is rejected.
-			if (this.TxtBox_DraftNo.Text.ToString().Length < 4)
+			if (this.TxtBox_DraftNo.Text.Length < 4)
 			{
 				MessageBox.Show("票据编号位数过少，请至少输入连续4位票据编号！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -72,7 +72,7 @@ namespace LostDraft
 			{
 				return;
 			}
-			this.OpenDownUrl(this.downUrl.Text.ToString());
+			this.OpenDownUrl(this.downUrl.Text);
 		}
 
 		private void OpenDownUrl(string url)
@@ -93,7 +93,7 @@ namespace LostDraft
 
 		private void downUrl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			this.OpenDownUrl(this.downUrl.Text.ToString());
+			this.OpenDownUrl(this.downUrl.Text);
 		}
 
 		protected override void Dispose(bool disposing)
