@@ -109,7 +109,7 @@ namespace LostDraft
 		{
 			this.components = new Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -245,11 +245,11 @@ namespace LostDraft
 			this.dataGridView1.AllowUserToAddRows = false;
 			this.dataGridView1.AllowUserToDeleteRows = false;
 			this.dataGridView1.AllowUserToOrderColumns = true;
-			dataGridViewCellStyle.BackColor = Color.Wheat;
-			dataGridViewCellStyle.ForeColor = Color.Black;
-			dataGridViewCellStyle.SelectionBackColor = Color.FromArgb(207, 221, 238);
-			dataGridViewCellStyle.SelectionForeColor = Color.Black;
-			this.dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle;
+			dataGridViewCellStyle1.BackColor = Color.Wheat;
+			dataGridViewCellStyle1.ForeColor = Color.Black;
+			dataGridViewCellStyle1.SelectionBackColor = Color.FromArgb(207, 221, 238);
+			dataGridViewCellStyle1.SelectionForeColor = Color.Black;
+			this.dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
 			this.dataGridView1.AutoGenerateColumns = false;
 			this.dataGridView1.BackgroundColor = SystemColors.ControlLightLight;
 			this.dataGridView1.BorderStyle = BorderStyle.None;
