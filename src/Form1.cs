@@ -136,7 +136,7 @@ namespace LostDraft
 			this.outTimeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.cphDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.cprDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.downUrlDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.downUrlDataGridViewLinkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
 			this.contentDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.idDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.noticeBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -270,7 +270,7 @@ namespace LostDraft
 				this.outTimeDataGridViewTextBoxColumn,
 				this.cphDataGridViewTextBoxColumn,
 				this.cprDataGridViewTextBoxColumn,
-				this.downUrlDataGridViewTextBoxColumn,
+				this.downUrlDataGridViewLinkColumn,
 				this.contentDataGridViewTextBoxColumn,
 				this.idDataGridViewTextBoxColumn
 			});
@@ -343,14 +343,14 @@ namespace LostDraft
 			this.cprDataGridViewTextBoxColumn.MinimumWidth = 100;
 			this.cprDataGridViewTextBoxColumn.Name = "cprDataGridViewTextBoxColumn";
 			this.cprDataGridViewTextBoxColumn.ReadOnly = true;
-			this.downUrlDataGridViewTextBoxColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			this.downUrlDataGridViewTextBoxColumn.DataPropertyName = "downUrl";
-			this.downUrlDataGridViewTextBoxColumn.HeaderText = "下载公告";
-			this.downUrlDataGridViewTextBoxColumn.Name = "downUrlDataGridViewTextBoxColumn";
-			this.downUrlDataGridViewTextBoxColumn.ReadOnly = true;
-			this.downUrlDataGridViewTextBoxColumn.Resizable = DataGridViewTriState.True;
-			this.downUrlDataGridViewTextBoxColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-			this.downUrlDataGridViewTextBoxColumn.Visible = false;
+			this.downUrlDataGridViewLinkColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.downUrlDataGridViewLinkColumn.DataPropertyName = "downUrl";
+			this.downUrlDataGridViewLinkColumn.HeaderText = "下载公告";
+			this.downUrlDataGridViewLinkColumn.Name = "downUrlDataGridViewLinkColumn";
+			this.downUrlDataGridViewLinkColumn.ReadOnly = true;
+			this.downUrlDataGridViewLinkColumn.Resizable = DataGridViewTriState.True;
+			this.downUrlDataGridViewLinkColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+			this.downUrlDataGridViewLinkColumn.Visible = false;
 			this.contentDataGridViewTextBoxColumn.DataPropertyName = "content";
 			this.contentDataGridViewTextBoxColumn.HeaderText = "内容";
 			this.contentDataGridViewTextBoxColumn.Name = "contentDataGridViewTextBoxColumn";
@@ -524,7 +524,7 @@ namespace LostDraft
 
 		private DataGridViewTextBoxColumn cprDataGridViewTextBoxColumn;
 
-		private DataGridViewLinkColumn downUrlDataGridViewTextBoxColumn;
+		private DataGridViewLinkColumn downUrlDataGridViewLinkColumn;
 
 		private DataGridViewTextBoxColumn contentDataGridViewTextBoxColumn;
 
